@@ -41,5 +41,16 @@ namespace AxADWINCONTROLLib
 		
 	}
 	
+	public class AxADwin: Control
+	{
+		public event _ICADwinEvents_ErrorOccurEventHandler ErrorOccur;
+		
+		internal void RaiseOnErrorOccur(object sender, _ICADwinEvents_ErrorOccurEvent e)
+		{
+			if (ErrorOccur != null)
+				ErrorOccur(sender, e);
+		}
+	}
+	
 	public delegate void _ICADwinEvents_ErrorOccurEventHandler(Object sender, _ICADwinEvents_ErrorOccurEvent e);
 }
